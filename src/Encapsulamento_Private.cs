@@ -74,7 +74,7 @@ namespace Cshp_Encapsulamento_Private
 
 
             }
-            catch(ArgumentException e)
+            catch(Exception e) when (e is ArgumentException || e is FormatException)
             {
                 // Printing e itself shows the exception type, message and stack trace, not just
                 // the message text.

@@ -40,5 +40,13 @@ namespace Cshp_Encapsulamento_Private.Tests
             Assert.Contains("O valor da largura não pode ser menor que zero", saida);
             Assert.DoesNotContain("Area do Retangulo", saida);
         }
+
+        [Fact]
+        public void TextoQueNaoENumeroERecusado()
+        {
+            string saida = Executar("abc");
+            Assert.Contains("Erro : System.FormatException", saida);
+            Assert.DoesNotContain("Area do Retangulo", saida);
+        }
     }
 }
